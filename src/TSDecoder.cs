@@ -39,12 +39,12 @@ namespace KMQuick
             return bytes;
         }
 
-        private static byte[] FloatToBytes(float value)
+        internal static byte[] FloatToBytes(float value)
         {
             return CorrectEndianBytes(BitConverter.GetBytes(value), Endian.Big); // 強制Big
         }
 
-        private static byte[] UInt16ToBytes(UInt16 value)
+        internal static byte[] UInt16ToBytes(UInt16 value)
         {
             return CorrectEndianBytes(BitConverter.GetBytes(value), Endian.Big); // 強制Big
         }
@@ -59,7 +59,7 @@ namespace KMQuick
             return CorrectEndianBytes(BitConverter.GetBytes(value), Endian.Big); // 強制Big
         }
 
-        private static byte[] UInt32ToBytes(UInt32 value)
+        internal static byte[] UInt32ToBytes(UInt32 value)
         {
             return CorrectEndianBytes(BitConverter.GetBytes(value), Endian.Big); // 強制Big
         }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KeiganMotor_USB;
+using static KMQuick.KeiganMotor_USB;
 
 namespace KMQuick
 {
@@ -25,6 +25,8 @@ namespace KMQuick
             }
         }
         public LED led = new LED(1, 255, 255, 255);
+        // 上書き設定（行の項目 1）：他のタスクと同じく 0 を書く
+        const int override_setting = 0;
         
         /// <summary>
         /// 必要なデザイナー変数です。
