@@ -31,6 +31,10 @@ namespace KMQuick
 			this.ToolPanel = new System.Windows.Forms.Panel();
 			this.TaskComboBox = new System.Windows.Forms.ComboBox();
 			this.AddButton = new System.Windows.Forms.Button();
+			this.SaveButton = new System.Windows.Forms.Button();
+			this.LoadButton = new System.Windows.Forms.Button();
+			this.SaveFileDialog = new System.Windows.Forms.SaveFileDialog();
+			this.OpenFileDialog = new System.Windows.Forms.OpenFileDialog();
 			this.TaskPanel = new System.Windows.Forms.FlowLayoutPanel();
 			this.ToolPanel.SuspendLayout();
 			this.SuspendLayout();
@@ -39,6 +43,8 @@ namespace KMQuick
 			// 
 			this.ToolPanel.Controls.Add(this.TaskComboBox);
 			this.ToolPanel.Controls.Add(this.AddButton);
+			this.ToolPanel.Controls.Add(this.SaveButton);
+			this.ToolPanel.Controls.Add(this.LoadButton);
 			this.ToolPanel.Dock = System.Windows.Forms.DockStyle.Top;
 			this.ToolPanel.Location = new System.Drawing.Point(0, 0);
 			this.ToolPanel.Name = "ToolPanel";
@@ -72,6 +78,34 @@ namespace KMQuick
 			this.AddButton.UseVisualStyleBackColor = true;
 			this.AddButton.Click += new System.EventHandler(this.AddButton_Click);
 			// 
+			// SaveButton
+			// 
+			this.SaveButton.Location = new System.Drawing.Point(340, 6);
+			this.SaveButton.Name = "SaveButton";
+			this.SaveButton.Size = new System.Drawing.Size(80, 32);
+			this.SaveButton.TabIndex = 2;
+			this.SaveButton.Text = "保存";
+			this.SaveButton.UseVisualStyleBackColor = true;
+			this.SaveButton.Click += new System.EventHandler(this.SaveButton_Click);
+			// 
+			// LoadButton
+			// 
+			this.LoadButton.Location = new System.Drawing.Point(424, 6);
+			this.LoadButton.Name = "LoadButton";
+			this.LoadButton.Size = new System.Drawing.Size(80, 32);
+			this.LoadButton.TabIndex = 3;
+			this.LoadButton.Text = "読込";
+			this.LoadButton.UseVisualStyleBackColor = true;
+			this.LoadButton.Click += new System.EventHandler(this.LoadButton_Click);
+			// 
+			// SaveFileDialog
+			// 
+			this.SaveFileDialog.Filter = "CSV ファイル (*.csv)|*.csv";
+			// 
+			// OpenFileDialog
+			// 
+			this.OpenFileDialog.Filter = "CSV ファイル (*.csv)|*.csv";
+			// 
 			// TaskPanel
 			// 
 			this.TaskPanel.AutoScroll = true;
@@ -102,5 +136,9 @@ namespace KMQuick
 		private System.Windows.Forms.ComboBox TaskComboBox;
 		private System.Windows.Forms.Button AddButton;
 		private System.Windows.Forms.FlowLayoutPanel TaskPanel;
+		private System.Windows.Forms.Button SaveButton;
+		private System.Windows.Forms.Button LoadButton;
+		private System.Windows.Forms.SaveFileDialog SaveFileDialog;
+		private System.Windows.Forms.OpenFileDialog OpenFileDialog;
 	}
 }

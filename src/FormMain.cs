@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 
 namespace KMQuick
@@ -30,6 +34,46 @@ namespace KMQuick
 				case "無線イベント受信": return new UserControl_X_WaitRadioRXEvent(name);
 				default: return null;
 			}
+		}
+
+		// 行データからタスクを作ってリストに加える（ファイルの読込とタスクセットの読出で共用）
+		// 行の種類が無いか、タスクが行を受け付けなければ false
+		public bool AddTaskFromLine(string line)
+		{
+			Control task = CreateTask(line.Split(',').ElementAtOrDefault(2));
+			if (task == null || !(task is UserControl_Task t ? t.SetLineData(line) : ((UserControl_X_Task)task).SetLineData(line)))
+			{
+				return false;
+			}
+			AddTask(task);
+			return true;
+		}
+
+		// タスクリストを CSV ファイルに保存する（一行に一タスク、リストの順）
+		public void SaveFile(string path)
+		{
+			File.WriteAllLines(path, TaskPanel.Controls.Cast<Control>().Select(GetLineData), Encoding.UTF8);
+		}
+
+		// CSV ファイルをタスクリストに読み込む。読めなかった行の番号（1 から）を返す
+		public List<int> LoadFile(string path)
+		{
+			TaskPanel.Controls.Clear();
+			List<int> skipped = new List<int>();
+			string[] lines = File.ReadAllLines(path, Encoding.UTF8);
+			for (int i = 0; i < lines.Length; i++)
+			{
+				if (!AddTaskFromLine(lines[i]))
+				{
+					skipped.Add(i + 1);
+				}
+			}
+			return skipped;
+		}
+
+		private static string GetLineData(Control task)
+		{
+			return task is UserControl_Task t ? t.GetLineData() : ((UserControl_X_Task)task).GetLineData();
 		}
 
 		// タスクをリストの最後に加える
@@ -67,6 +111,28 @@ namespace KMQuick
 		private void AddButton_Click(object sender, EventArgs e)
 		{
 			AddTask(CreateTask(TaskComboBox.Text));
+		}
+
+		//イベント：保存ボタン
+		private void SaveButton_Click(object sender, EventArgs e)
+		{
+			if (SaveFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				SaveFile(SaveFileDialog.FileName);
+			}
+		}
+
+		//イベント：読込ボタン
+		private void LoadButton_Click(object sender, EventArgs e)
+		{
+			if (OpenFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				List<int> skipped = LoadFile(OpenFileDialog.FileName);
+				if (skipped.Count > 0)
+				{
+					MessageBox.Show("読み込めなかった行: " + string.Join(", ", skipped), "読込", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				}
+			}
 		}
 
 		//イベント：タスクの削除（タスクはリストから外れている）
