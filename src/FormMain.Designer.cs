@@ -35,8 +35,15 @@ namespace KMQuick
 			this.LoadButton = new System.Windows.Forms.Button();
 			this.SaveFileDialog = new System.Windows.Forms.SaveFileDialog();
 			this.OpenFileDialog = new System.Windows.Forms.OpenFileDialog();
+			this.PortComboBox = new System.Windows.Forms.ComboBox();
+			this.ConnectButton = new System.Windows.Forms.Button();
+			this.TaskSetLabel = new System.Windows.Forms.Label();
+			this.TaskSetUpDown = new System.Windows.Forms.NumericUpDown();
+			this.SendButton = new System.Windows.Forms.Button();
+			this.ReadButton = new System.Windows.Forms.Button();
 			this.TaskPanel = new System.Windows.Forms.FlowLayoutPanel();
 			this.ToolPanel.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.TaskSetUpDown)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// ToolPanel
@@ -45,6 +52,12 @@ namespace KMQuick
 			this.ToolPanel.Controls.Add(this.AddButton);
 			this.ToolPanel.Controls.Add(this.SaveButton);
 			this.ToolPanel.Controls.Add(this.LoadButton);
+			this.ToolPanel.Controls.Add(this.PortComboBox);
+			this.ToolPanel.Controls.Add(this.ConnectButton);
+			this.ToolPanel.Controls.Add(this.TaskSetLabel);
+			this.ToolPanel.Controls.Add(this.TaskSetUpDown);
+			this.ToolPanel.Controls.Add(this.SendButton);
+			this.ToolPanel.Controls.Add(this.ReadButton);
 			this.ToolPanel.Dock = System.Windows.Forms.DockStyle.Top;
 			this.ToolPanel.Location = new System.Drawing.Point(0, 0);
 			this.ToolPanel.Name = "ToolPanel";
@@ -106,6 +119,65 @@ namespace KMQuick
 			// 
 			this.OpenFileDialog.Filter = "CSV ファイル (*.csv)|*.csv";
 			// 
+			// PortComboBox
+			// 
+			this.PortComboBox.FormattingEnabled = true;
+			this.PortComboBox.Location = new System.Drawing.Point(540, 8);
+			this.PortComboBox.Name = "PortComboBox";
+			this.PortComboBox.Size = new System.Drawing.Size(180, 28);
+			this.PortComboBox.TabIndex = 4;
+			// 
+			// ConnectButton
+			// 
+			this.ConnectButton.Location = new System.Drawing.Point(724, 6);
+			this.ConnectButton.Name = "ConnectButton";
+			this.ConnectButton.Size = new System.Drawing.Size(80, 32);
+			this.ConnectButton.TabIndex = 5;
+			this.ConnectButton.Text = "接続";
+			this.ConnectButton.UseVisualStyleBackColor = true;
+			this.ConnectButton.Click += new System.EventHandler(this.ConnectButton_Click);
+			// 
+			// TaskSetLabel
+			// 
+			this.TaskSetLabel.AutoSize = true;
+			this.TaskSetLabel.Location = new System.Drawing.Point(836, 12);
+			this.TaskSetLabel.Name = "TaskSetLabel";
+			this.TaskSetLabel.Size = new System.Drawing.Size(80, 22);
+			this.TaskSetLabel.TabIndex = 6;
+			this.TaskSetLabel.Text = "タスクセット";
+			// 
+			// TaskSetUpDown
+			// 
+			this.TaskSetUpDown.Location = new System.Drawing.Point(930, 9);
+			this.TaskSetUpDown.Maximum = new decimal(new int[] {
+			65535,
+			0,
+			0,
+			0});
+			this.TaskSetUpDown.Name = "TaskSetUpDown";
+			this.TaskSetUpDown.Size = new System.Drawing.Size(80, 29);
+			this.TaskSetUpDown.TabIndex = 7;
+			// 
+			// SendButton
+			// 
+			this.SendButton.Location = new System.Drawing.Point(1020, 6);
+			this.SendButton.Name = "SendButton";
+			this.SendButton.Size = new System.Drawing.Size(80, 32);
+			this.SendButton.TabIndex = 8;
+			this.SendButton.Text = "送信";
+			this.SendButton.UseVisualStyleBackColor = true;
+			this.SendButton.Click += new System.EventHandler(this.SendButton_Click);
+			// 
+			// ReadButton
+			// 
+			this.ReadButton.Location = new System.Drawing.Point(1104, 6);
+			this.ReadButton.Name = "ReadButton";
+			this.ReadButton.Size = new System.Drawing.Size(80, 32);
+			this.ReadButton.TabIndex = 9;
+			this.ReadButton.Text = "読出";
+			this.ReadButton.UseVisualStyleBackColor = true;
+			this.ReadButton.Click += new System.EventHandler(this.ReadButton_Click);
+			// 
 			// TaskPanel
 			// 
 			this.TaskPanel.AutoScroll = true;
@@ -125,7 +197,10 @@ namespace KMQuick
 			this.Font = new System.Drawing.Font("Meiryo UI", 10.2F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.Name = "FormMain";
 			this.Text = "KMQuick";
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormMain_FormClosed);
 			this.ToolPanel.ResumeLayout(false);
+			this.ToolPanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.TaskSetUpDown)).EndInit();
 			this.ResumeLayout(false);
 
 		}
@@ -140,5 +215,11 @@ namespace KMQuick
 		private System.Windows.Forms.Button LoadButton;
 		private System.Windows.Forms.SaveFileDialog SaveFileDialog;
 		private System.Windows.Forms.OpenFileDialog OpenFileDialog;
+		private System.Windows.Forms.ComboBox PortComboBox;
+		private System.Windows.Forms.Button ConnectButton;
+		private System.Windows.Forms.Label TaskSetLabel;
+		private System.Windows.Forms.NumericUpDown TaskSetUpDown;
+		private System.Windows.Forms.Button SendButton;
+		private System.Windows.Forms.Button ReadButton;
 	}
 }

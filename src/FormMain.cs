@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -11,11 +12,17 @@ namespace KMQuick
 	// タスクは二つの基底（UserControl_Task と UserControl_X_Task）のどちらかで、そのまま扱う。
 	public partial class FormMain : Form
 	{
+		//------ フィールド ------
+		private List<KeiganMotor_USB> motors = new List<KeiganMotor_USB>();	// 接続したモーター
+		private TSDecoder decoder = new TSDecoder();	// タスクセットの読出
+		private List<string> readSkipped = new List<string>();	// 読出で行にならなかった行
+
 		//------ コンストラクタ ------
 		public FormMain()
 		{
 			InitializeComponent();
 			TaskComboBox.SelectedIndex = 0;
+			PortComboBox.Items.AddRange(SerialPort.GetPortNames());
 		}
 
 		//------ メソッド ------
@@ -36,11 +43,67 @@ namespace KMQuick
 			}
 		}
 
+		// タスクを作り、接続したモーターを渡す
+		private Control NewTask(string name)
+		{
+			Control task = CreateTask(name);
+			if (task != null)
+			{
+				SetMotors(task);
+			}
+			return task;
+		}
+
+		// 位置のタスクには接続したモーターの一覧を、ほかのタスクには最初のモーターを渡す
+		private void SetMotors(Control task)
+		{
+			if (task is UserControl_Task t)
+			{
+				t.UpdateMotors(motors);
+			}
+			else
+			{
+				((UserControl_X_Task)task).motor = motors.FirstOrDefault();
+			}
+		}
+
+		// タスクリストを、接続したモーターに番号のタスクセットとして送る。何も送らなかった行の番号を返す
+		public List<int> SendTaskSet()
+		{
+			ushort index = (ushort)TaskSetUpDown.Value;
+			motors.ForEach(m => m.StartRecordingTaskSet(index));
+			List<int> failed = new List<int>();
+			for (int i = 0; i < TaskPanel.Controls.Count; i++)
+			{
+				Control task = TaskPanel.Controls[i];
+				if (!(task is UserControl_Task t ? t.SendBuffer() : ((UserControl_X_Task)task).SendBuffer()))
+				{
+					failed.Add(i);
+				}
+			}
+			motors.ForEach(m => m.StopRecordingTaskSet());
+			return failed;
+		}
+
+		// 読出で届いたタスクを TSDecoder で行にしてリストに加える（UI スレッド）
+		private void HandleTask(UInt32 tasksetSize, byte taskLen, byte[] taskArray, byte taskCmd, ushort taskId)
+		{
+			if (decoder.HandleTask(tasksetSize, taskLen, taskArray, taskCmd, taskId) && !AddTaskFromLine(decoder.taskString))
+			{
+				readSkipped.Add(decoder.taskString);
+			}
+			if (!decoder.isDecoding && readSkipped.Count > 0)
+			{
+				MessageBox.Show("読み込めなかった行:\r\n" + string.Join("\r\n", readSkipped), "読出", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				readSkipped.Clear();
+			}
+		}
+
 		// 行データからタスクを作ってリストに加える（ファイルの読込とタスクセットの読出で共用）
 		// 行の種類が無いか、タスクが行を受け付けなければ false
 		public bool AddTaskFromLine(string line)
 		{
-			Control task = CreateTask(line.Split(',').ElementAtOrDefault(2));
+			Control task = NewTask(line.Split(',').ElementAtOrDefault(2));
 			if (task == null || !(task is UserControl_Task t ? t.SetLineData(line) : ((UserControl_X_Task)task).SetLineData(line)))
 			{
 				return false;
@@ -110,7 +173,7 @@ namespace KMQuick
 		//イベント：追加ボタン
 		private void AddButton_Click(object sender, EventArgs e)
 		{
-			AddTask(CreateTask(TaskComboBox.Text));
+			AddTask(NewTask(TaskComboBox.Text));
 		}
 
 		//イベント：保存ボタン
@@ -133,6 +196,64 @@ namespace KMQuick
 					MessageBox.Show("読み込めなかった行: " + string.Join(", ", skipped), "読込", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
+		}
+
+		//イベント：接続ボタン（ポート名か、擬似端末などのパス）
+		private void ConnectButton_Click(object sender, EventArgs e)
+		{
+			KeiganMotor_USB motor;
+			try
+			{
+				motor = new KeiganMotor_USB(PortComboBox.Text);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "接続できません", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+			motor.TaskReceived += Motor_TaskReceived;
+			motors.Add(motor);
+			foreach (Control task in TaskPanel.Controls)
+			{
+				SetMotors(task);
+			}
+		}
+
+		//イベント：送信ボタン
+		private void SendButton_Click(object sender, EventArgs e)
+		{
+			List<int> failed = SendTaskSet();
+			if (failed.Count > 0)
+			{
+				MessageBox.Show("送信できなかった行: " + string.Join(", ", failed), "送信", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
+		}
+
+		//イベント：読出ボタン（ポート欄のモーターから）
+		private void ReadButton_Click(object sender, EventArgs e)
+		{
+			KeiganMotor_USB motor = motors.Find(m => m.serialPort.PortName == PortComboBox.Text);
+			if (motor == null)
+			{
+				MessageBox.Show("モーターが接続されていません", "読出", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
+			TaskPanel.Controls.Clear();
+			readSkipped.Clear();
+			decoder.EnableDecoding(true);
+			motor.GetTaskSet((ushort)TaskSetUpDown.Value);
+		}
+
+		//イベント：モーターからタスクが届いた（受信スレッド）
+		private void Motor_TaskReceived(UInt32 tasksetSize, byte taskLen, byte[] taskArray, byte taskCmd, ushort taskId)
+		{
+			BeginInvoke((Action)(() => HandleTask(tasksetSize, taskLen, taskArray, taskCmd, taskId)));
+		}
+
+		//イベント：画面を閉じたらポートを閉じる
+		private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			motors.ForEach(m => m.serialPort.Close());
 		}
 
 		//イベント：タスクの削除（タスクはリストから外れている）

@@ -1,12 +1,15 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
+using System.Threading;
 
 namespace KMQuick
 {
 	// KeiganMotor_USB：USB シリアルポートで接続したモーターのドライバー
 	// コマンドは [長さ][コマンド][ID 上位][ID 下位][データ] で書き込む（長さは、それに続くバイト数）。
 	// 数値はビッグエンディアン、角度はラジアンの float で送る。
+	// タスクセットの読出の応答は [長さ][0x40][タスクセットの大きさ uint32][タスクのコマンド] で一つずつ届く
+	// （通信の全体は stubs/MotorStandIn/MotorStandIn.cs の先頭に書いてある）。
 	public class KeiganMotor_USB
 	{
 		// LED の点灯状態（LED ランプのコンボボックスの並び順）
@@ -20,11 +23,16 @@ namespace KMQuick
 		//------ フィールド ------
 		public SerialPort serialPort;
 
+		// タスクセットの読出で届いたタスク（タスクセットの大きさ、タスクの長さ、タスク、コマンド、ID）。受信スレッドで呼ばれる
+		public event Action<UInt32, byte, byte[], byte, ushort> TaskReceived;
+
 		//------ コンストラクタ ------
 		public KeiganMotor_USB(string portName)
 		{
 			serialPort = new SerialPort(portName, 115200);
 			serialPort.Open();
+			// Mono では DataReceived が起きないので、受信はスレッドで読む
+			new Thread(ReceiveLoop) { IsBackground = true }.Start();
 		}
 
 		//------ メソッド ------
@@ -36,10 +44,59 @@ namespace KMQuick
 			serialPort.Write(frame, 0, frame.Length);
 		}
 
+		// 受信：ポートが閉じられるまで応答を読む
+		private void ReceiveLoop()
+		{
+			try
+			{
+				while (true)
+				{
+					byte[] packet = Receive(Receive(1)[0]);
+					if (packet[0] == 0x40 && TaskReceived != null)
+					{
+						byte[] task = packet.Skip(5).ToArray();
+						TaskReceived(TSDecoder.BytesToUInt32(packet.Skip(1).Take(4).ToArray()), (byte)task.Length, task, task[0], TSDecoder.BytesToUInt16(task.Skip(1).Take(2).ToArray()));
+					}
+				}
+			}
+			catch (Exception)
+			{
+				// ポートが閉じられた
+			}
+		}
+
+		private byte[] Receive(int count)
+		{
+			byte[] buffer = new byte[count];
+			for (int done = 0; done < count; )
+			{
+				done += serialPort.Read(buffer, done, count - done);
+			}
+			return buffer;
+		}
+
 		// 度をラジアンにして送る
 		private static byte[] DegreeToBytes(float degree)
 		{
 			return TSDecoder.FloatToBytes(degree * (float)Math.PI / 180);
+		}
+
+		// タスクセットの記録開始（この後のコマンドを、その番号のタスクセットとして記録する）
+		public void StartRecordingTaskSet(ushort index)
+		{
+			Send(0xA0, 0, TSDecoder.UInt16ToBytes(index));
+		}
+
+		// タスクセットの記録終了
+		public void StopRecordingTaskSet()
+		{
+			Send(0xA1, 0);
+		}
+
+		// タスクセットの読出（記録したコマンドが TaskReceived で一つずつ届く）
+		public void GetTaskSet(ushort index)
+		{
+			Send(0xA2, 0, TSDecoder.UInt16ToBytes(index));
 		}
 
 		// 動作許可

@@ -73,7 +73,7 @@ namespace KMQuick
             return 0;
         }
 
-        private static UInt16 BytesToUInt16(byte[] bytes)
+        internal static UInt16 BytesToUInt16(byte[] bytes)
         {
             // Reverses unconditionally, so the input is treated as big-endian on a little-endian
             // host. For example, 01 02 gives 258. Any length other than 2 gives 0.
@@ -89,7 +89,7 @@ namespace KMQuick
             return 0;
         }
 
-        private static UInt32 BytesToUInt32(byte[] bytes)
+        internal static UInt32 BytesToUInt32(byte[] bytes)
         {
             byte[] b = bytes.Reverse().ToArray(); // 強制リバース
             if (bytes.Count() == 4) { return BitConverter.ToUInt32(b, 0); }
@@ -226,18 +226,13 @@ namespace KMQuick
                         taskName = "停止（NEW）";
                         s = $"{_taskId},0,{taskName},0,TRUE,1,255,0,0";
                     }
-                    else if (cmd2 == 0x68)
-                    {
-                        taskName = "停止（NEW）";
-                        s = $"{_taskId},0,{taskName},2,TRUE,1,255,0,0";
-                    }
                     else if (cmd2 == 0x76)
                     {
                         taskName = "位置";
                         // Converts radians to degrees, so π gives 180.
                         float val = BytesToFloat(_taskArray[1].Skip(3).Take(4).ToArray())*180/(float)Math.PI;
                         // The first numeric column distinguishes the position variants: 0x66 gives
-                        // 0, 0x76 gives 2 and 0x78 gives 3.
+                        // 0, 0x68 gives 1, 0x76 gives 2 and 0x78 gives 3.
                         s = $"{_taskId},0,{taskName},2,{val},TRUE,1,255,0,0";
                     }
                     else if (cmd2 == 0x66)
@@ -306,11 +301,6 @@ namespace KMQuick
                     {
                         taskName = "停止（NEW）";
                         s = $"{_taskId},0,{taskName},0,{ss}";
-                    }
-                    else if (cmd2 == 0x68)
-                    {
-                        taskName = "停止（NEW）";
-                        s = $"{_taskId},0,{taskName},2,{ss}";
                     }
                     else if (cmd2 == 0x76)
                     {

@@ -14,7 +14,7 @@ public class FileTests
         "3,0,LEDランプ,2,0,128,255",
         "4,0,指定時間待機,1500",
         "5,0,デジタル入力検知まで待機,1,2,500,0,3",
-        "6,0,無線イベント受信,42,3000",
+        "6,0,無線イベント受信,10,3338",
     };
 
     internal static string Write(params string[] lines)
