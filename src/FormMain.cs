@@ -150,7 +150,15 @@ namespace KMQuick
 			{
 				((UserControl_X_Task)task).DeleteClicked += Task_DeleteClicked;
 			}
+			task.MouseUp += Task_MouseUp;
 			TaskPanel.Controls.Add(task);
+			UpdateIndex();
+		}
+
+		// タスクを index の位置へ移し、番号を振り直す
+		public void MoveTask(Control task, int index)
+		{
+			TaskPanel.Controls.SetChildIndex(task, index);
 			UpdateIndex();
 		}
 
@@ -254,6 +262,17 @@ namespace KMQuick
 		private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			motors.ForEach(m => m.serialPort.Close());
+		}
+
+		//イベント：ドラッグで順序入れ替え（マウスを離した位置のタスクの場所へ移す）
+		private void Task_MouseUp(object sender, MouseEventArgs e)
+		{
+			Control task = (Control)sender;
+			Control target = TaskPanel.GetChildAtPoint(TaskPanel.PointToClient(task.PointToScreen(e.Location)));
+			if (target != null && target != task)
+			{
+				MoveTask(task, TaskPanel.Controls.GetChildIndex(target));
+			}
 		}
 
 		//イベント：タスクの削除（タスクはリストから外れている）

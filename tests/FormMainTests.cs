@@ -53,4 +53,15 @@ public class FormMainTests
             AssertNumbered(form, "加速度", "LEDランプ", "指定時間待機", "デジタル入力検知まで待機", "無線イベント受信");
         }
     }
+
+    [Fact]
+    public void MovingARowNumbersAllRowsAgainInTheNewOrder()
+    {
+        using (FormMain form = AddEachKind())
+        {
+            form.MoveTask(Tasks(form)[0], 3);
+            form.MoveTask(Tasks(form)[6], 1);
+            AssertNumbered(form, "加速度", "無線イベント受信", "減速度", "LEDランプ", "位置", "指定時間待機", "デジタル入力検知まで待機");
+        }
+    }
 }
