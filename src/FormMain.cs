@@ -134,6 +134,7 @@ namespace KMQuick
 			return skipped;
 		}
 
+		// タスクの行データ（二つの基底のどちらでも）
 		private static string GetLineData(Control task)
 		{
 			return task is UserControl_Task t ? t.GetLineData() : ((UserControl_X_Task)task).GetLineData();
@@ -167,13 +168,14 @@ namespace KMQuick
 		{
 			for (int i = 0; i < TaskPanel.Controls.Count; i++)
 			{
-				if (TaskPanel.Controls[i] is UserControl_Task t)
+				Control task = TaskPanel.Controls[i];
+				if (task is UserControl_Task t)
 				{
 					t.UpdateIndexLabel(i.ToString());
 				}
 				else
 				{
-					((UserControl_X_Task)TaskPanel.Controls[i]).UpdateIndexLabel(i.ToString());
+					((UserControl_X_Task)task).UpdateIndexLabel(i.ToString());
 				}
 			}
 		}
