@@ -24,16 +24,22 @@ public class FileTests
         return path;
     }
 
+    // 保存した行
+    internal static string[] Lines(FormMain form)
+    {
+        string path = Path.GetTempFileName();
+        form.SaveFile(path);
+        return File.ReadAllLines(path, Encoding.UTF8);
+    }
+
     [Fact]
     public void SavedListLoadsBackTheSame()
     {
-        string saved = Path.GetTempFileName();
         using (FormMain form = new FormMain())
         {
             Assert.Empty(form.LoadFile(Write(EachKind)));
-            form.SaveFile(saved);
+            Assert.Equal(EachKind, Lines(form));
         }
-        Assert.Equal(EachKind, File.ReadAllLines(saved, Encoding.UTF8));
     }
 
     [Fact]
@@ -43,9 +49,7 @@ public class FileTests
         using (FormMain form = new FormMain())
         {
             Assert.Equal(new[] { 2, 3 }, form.LoadFile(path));
-            string saved = Path.GetTempFileName();
-            form.SaveFile(saved);
-            Assert.Equal(new[] { "0,0,加速度,2.5", "1,0,指定時間待機,1500" }, File.ReadAllLines(saved));
+            Assert.Equal(new[] { "0,0,加速度,2.5", "1,0,指定時間待機,1500" }, Lines(form));
         }
     }
 }

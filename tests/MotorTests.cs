@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -13,13 +12,6 @@ public class MotorTests
     static void Click(FormMain form, string button)
     {
         ((Button)form.Controls.Find(button, true)[0]).PerformClick();
-    }
-
-    static string[] Lines(FormMain form)
-    {
-        string path = Path.GetTempFileName();
-        form.SaveFile(path);
-        return File.ReadAllLines(path);
     }
 
     [Fact]
@@ -58,7 +50,7 @@ public class MotorTests
                 "5,0,指定時間待機,1500",
                 "6,0,デジタル入力検知まで待機,1,2,500,0,3",
                 "7,0,無線イベント受信,10,3338",
-            }, Lines(form));
+            }, FileTests.Lines(form));
         }
         finally
         {
