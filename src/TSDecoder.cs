@@ -284,7 +284,7 @@ namespace KMQuick
                     var blink = _taskArray[2][6];
                     ss = $"TRUE,{red},{green},{blue},{blink}";
                 }
-                else { return false; }
+                else { ResetDecoder(); return false; }
                 if (cmd1 == 0x6B)
                 {
                     if (cmd2 == 0x60)
@@ -334,10 +334,10 @@ namespace KMQuick
                         byte invert = _taskArray[1][9];
                         s = $"{_taskId},0,{taskName},{num},{repeat},{invert},{ss}";
                     }
-                    else { taskName = ""; Console.WriteLine("taskNum: 3, could not decode task 1"); return false; }
+                    else { taskName = ""; Console.WriteLine("taskNum: 3, could not decode task 1"); ResetDecoder(); return false; }
                     d = cmd2;
                 }
-                else { taskName = ""; Console.WriteLine("taskNum: 3, could not decode task 2"); return false; }
+                else { taskName = ""; Console.WriteLine("taskNum: 3, could not decode task 2"); ResetDecoder(); return false; }
             }
             else { Console.WriteLine("Task number is over 3. Unreachable"); ResetDecoder();  return false; }
             Console.WriteLine($"Decode successful cmd: 0x{d.ToString("x2")}, taskName:{taskName}");
@@ -386,7 +386,8 @@ namespace KMQuick
             // Call EnableDecoding before the first call, because _taskArray and _taskCmdArray are
             // only allocated by ResetDecoder. Frames collect in slots 0 to 2 and are decoded as a
             // group. A failed decode leaves the slots in place, so the next frame joins the same
-            // group. This is how a leading 0x6B frame waits for its partner.
+            // group. This is how a leading 0x6B frame waits for its partner. A group of three that
+            // fails is dropped, so the next frame starts a new group.
             Console.WriteLine("HandleTask size:{0}, taskLen:{1}, taskArray:{2}, taskCmd:0x{3}, taskId:{4}", tasksetSize, taskLen, taskArray, taskCmd.ToString("x2"), taskId);
             if (!isDecoding) { Console.WriteLine("is NOT decoding"); return false; }
             // The running byte total is compared with tasksetSize below to find the last frame of
