@@ -65,8 +65,8 @@ namespace KMQuick
             this.TimeoutUpDown.Location = new System.Drawing.Point(406, 7);
             this.TimeoutUpDown.Margin = new System.Windows.Forms.Padding(2);
             this.TimeoutUpDown.Maximum = new decimal(new int[] {
-            1316134911,
-            2328,
+            -1,
+            0,
             0,
             0});
             this.TimeoutUpDown.Name = "TimeoutUpDown";

@@ -55,7 +55,7 @@ namespace KMQuick
                 EdgeComboBox.SelectedIndex = GetPinComboBoxIndex(Int32.Parse(lineArray[4]));
 
                 // Timeout
-                TimeoutUpDown.Value = Int32.Parse(lineArray[5]);
+                TimeoutUpDown.Value = UInt32.Parse(lineArray[5]);
 
                 // The second pin and edge are read only when the line has all 8 fields. Otherwise
                 // those combo boxes keep their current selection.

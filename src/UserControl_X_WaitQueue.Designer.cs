@@ -53,9 +53,9 @@ namespace KMQuick
             this.WaitTimeUpDown.Location = new System.Drawing.Point(11, 6);
             this.WaitTimeUpDown.Margin = new System.Windows.Forms.Padding(2);
             this.WaitTimeUpDown.Maximum = new decimal(new int[] {
-            -469762049,
-            -590869294,
-            5421010,
+            -1,
+            0,
+            0,
             0});
             this.WaitTimeUpDown.Name = "WaitTimeUpDown";
             this.WaitTimeUpDown.Size = new System.Drawing.Size(130, 27);

@@ -41,7 +41,7 @@ namespace KMQuick
                 UpdateIndexLabel(lineArray[0]);
 
                 // Data
-                WaitTimeUpDown.Value = Int32.Parse(lineArray[3]);
+                WaitTimeUpDown.Value = UInt32.Parse(lineArray[3]);
                 return true;
             }
             
@@ -59,7 +59,7 @@ namespace KMQuick
 
         public override bool SendBuffer()
         {
-            // A decimal-to-UInt32 cast throws OverflowException above UInt32.MaxValue.
+            // The box's maximum is UInt32.MaxValue, so the cast to UInt32 always fits.
             UInt32 wait_ms = (UInt32)WaitTimeUpDown.Value;
 
             Console.WriteLine(wait_ms);

@@ -44,7 +44,7 @@ namespace KMQuick
 
                 // Data
                 EventUpDown.Value = Int32.Parse(lineArray[3]);
-                TimeoutUpDown.Value = Int32.Parse(lineArray[4]);
+                TimeoutUpDown.Value = UInt32.Parse(lineArray[4]);
 
                 return true;
             }
