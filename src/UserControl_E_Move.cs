@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace KMQuick
@@ -85,7 +86,7 @@ namespace KMQuick
                         break;
                 }
 
-                PositionUpDown.Value = Decimal.Parse(values[4]);
+                PositionUpDown.Value = Decimal.Parse(values[4], CultureInfo.InvariantCulture);
 
                 // LED設定
                 bool led  = bool.Parse(values[5]); // 有効・無効
@@ -157,7 +158,7 @@ namespace KMQuick
             // "3,0,Move,2,90.000,True,1,255,0,0" saves an absolute move to 90° with waiting.
             // TaskName is written as is, so a comma in it would shift every later field.
             return IndexLabel.Text + "," + selIndex.ToString() + "," + TaskName + "," + switchType.ToString() + "," +
-                 PositionUpDown.Value.ToString() + "," + led.ToString() + "," +
+                 PositionUpDown.Value.ToString(CultureInfo.InvariantCulture) + "," + led.ToString() + "," +
                  state.ToString() + "," + red.ToString() + "," + green.ToString() + "," + blue.ToString(); 
         }
 
@@ -285,6 +286,11 @@ namespace KMQuick
             {
                 Motor = Motors[0];
                 MotorComboBox.SelectedIndex = 0;
+            }
+            // A motor that is still open keeps its entry selected, so its number is saved.
+            else
+            {
+                MotorComboBox.SelectedIndex = Motors.IndexOf(Motor);
             }
         }
 
