@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace KMQuick
@@ -52,7 +53,7 @@ namespace KMQuick
                 int time       = int.Parse(data[1]);
                 // Out-of-range values make NumericUpDown throw, so a line that passes the length
                 // check can still fail here.
-                DecUpDown.Value = decimal.Parse(data[3]);
+                DecUpDown.Value = decimal.Parse(data[3], CultureInfo.InvariantCulture);
 
                 return true;
             }
@@ -64,7 +65,7 @@ namespace KMQuick
         {
             int time        = 0; 
             // Field order matches what SetLineData reads back; time is always written as zero.
-            return IndexLabel.Text + "," + time.ToString() + "," + taskName + "," + DecUpDown.Value.ToString();
+            return IndexLabel.Text + "," + time.ToString() + "," + taskName + "," + DecUpDown.Value.ToString(CultureInfo.InvariantCulture);
         }
 
         public override bool SendBuffer()
