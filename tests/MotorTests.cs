@@ -14,6 +14,12 @@ public class MotorTests
         ((Button)form.Controls.Find(button, true)[0]).PerformClick();
     }
 
+    static void Connect(FormMain form, MotorStandIn.Motor motor)
+    {
+        form.Controls.Find("PortComboBox", true)[0].Text = motor.PortName;
+        Click(form, "ConnectButton");
+    }
+
     [Fact]
     public void SentTaskSetReadsBackAsDecoded()
     {
@@ -26,8 +32,7 @@ public class MotorTests
         try
         {
             form.Show();
-            form.Controls.Find("PortComboBox", true)[0].Text = motor.PortName;
-            Click(form, "ConnectButton");
+            Connect(form, motor);
             Assert.Empty(form.LoadFile(FileTests.Write(FileTests.EachKind)));
             ((NumericUpDown)form.Controls.Find("TaskSetUpDown", true)[0]).Value = 3;
             Assert.Empty(form.SendTaskSet());
@@ -51,6 +56,12 @@ public class MotorTests
                 "6,0,デジタル入力検知まで待機,1,2,500,0,3",
                 "7,0,無線イベント受信,10,3338",
             }, FileTests.Lines(form));
+
+            // 位置の行のモーターは、ほかのモーターを接続しても変わらない
+            Connect(form, new MotorStandIn.Motor());
+            Assert.Empty(form.LoadFile(FileTests.Write("0,1,位置,0,90,True,1,255,0,0")));
+            Connect(form, new MotorStandIn.Motor());
+            Assert.Equal(new[] { "0,1,位置,0,90,True,1,255,0,0" }, FileTests.Lines(form));
         }
         finally
         {
@@ -66,6 +77,13 @@ public class MotorTests
         using (FormMain form = new FormMain())
         {
             form.LoadFile(FileTests.Write(FileTests.EachKind));
+            Assert.Equal(Enumerable.Range(0, 7), form.SendTaskSet());
+
+            // 待機の行の数値は、欄の最大まで送れる
+            foreach (NumericUpDown box in new[] { "WaitTimeUpDown", "TimeoutUpDown" }.SelectMany(name => form.Controls.Find(name, true)))
+            {
+                box.Value = box.Maximum;
+            }
             Assert.Equal(Enumerable.Range(0, 7), form.SendTaskSet());
         }
     }
@@ -99,13 +117,14 @@ public class TSDecoderTests
     }
 
     [Fact]
-    public void UnknownCommandIsNotDecodedAndAFourthFrameThrows()
+    public void UnknownCommandIsNotDecodedAndAFailedGroupOfThreeIsDropped()
     {
         TSDecoder decoder = new TSDecoder();
         decoder.EnableDecoding(true);
         Assert.False(Handle(decoder, 100, new byte[] { 0x55, 0, 1 }));
         Assert.False(Handle(decoder, 100, Action));
         Assert.False(Handle(decoder, 100, Action));
-        Assert.Throws<ArgumentOutOfRangeException>(() => Handle(decoder, 100, Action));
+        Assert.True(Handle(decoder, 100, Wait));
+        Assert.Equal("6,0,指定時間待機,1000", decoder.taskString);
     }
 }

@@ -22,6 +22,9 @@ public class TaskLineTests
     [InlineData("4,0,指定時間待機,1500")]
     [InlineData("5,0,デジタル入力検知まで待機,1,2,500,0,3")]
     [InlineData("6,0,無線イベント受信,42,3000")]
+    [InlineData("4,0,指定時間待機,4294967295")]
+    [InlineData("5,0,デジタル入力検知まで待機,1,2,4294967295,0,3")]
+    [InlineData("6,0,無線イベント受信,42,4294967295")]
     public void SavedLineComesBackTheSame(string line)
     {
         dynamic task = Task(line);
