@@ -102,10 +102,10 @@ namespace KMQuick
         /// <returns>成功したかどうか</returns>
         public bool DecodeTaskToString()
         {
-            Console.WriteLine((int)_taskCmdArray[0]);
+            Console.WriteLine(_taskCmdArray[0]);
             string s = "";
-            // d only feeds the success log line.
-            byte d=0;
+            // decodedCmd only feeds the success log line.
+            byte decodedCmd=0;
 
             if (_taskNum == 0) { Console.WriteLine("Task number is 0. Unreachable"); }
             else if(_taskNum == 1)
@@ -201,7 +201,7 @@ namespace KMQuick
                     s = $"{_taskId},0,{taskName},{val}";
                 }
                 else { Console.WriteLine("taskNum: 1, could not decode task"); return false; }
-                d = cmd;
+                decodedCmd = cmd;
             }
             else if (_taskNum == 2)
             {
@@ -264,7 +264,7 @@ namespace KMQuick
                         s = $"{_taskId},0,{taskName},{num},{repeat},{invert}";
                     }
                     else { taskName = ""; Console.WriteLine("taskNum: 2, could not decode task 1"); return false; }
-                    d = cmd2;
+                    decodedCmd = cmd2;
                 }
                 else { taskName = ""; Console.WriteLine("taskNum: 2, could not decode task 2"); return false; }
 
@@ -335,12 +335,12 @@ namespace KMQuick
                         s = $"{_taskId},0,{taskName},{num},{repeat},{invert},{ss}";
                     }
                     else { taskName = ""; Console.WriteLine("taskNum: 3, could not decode task 1"); ResetDecoder(); return false; }
-                    d = cmd2;
+                    decodedCmd = cmd2;
                 }
                 else { taskName = ""; Console.WriteLine("taskNum: 3, could not decode task 2"); ResetDecoder(); return false; }
             }
             else { Console.WriteLine("Task number is over 3. Unreachable"); ResetDecoder();  return false; }
-            Console.WriteLine($"Decode successful cmd: 0x{d.ToString("x2")}, taskName:{taskName}");
+            Console.WriteLine($"Decode successful cmd: 0x{decodedCmd.ToString("x2")}, taskName:{taskName}");
             // Reset happens before storing the string, so the slots are free for the next task
             // frame.
             ResetDecoder();
@@ -391,7 +391,7 @@ namespace KMQuick
             Console.WriteLine("HandleTask size:{0}, taskLen:{1}, taskArray:{2}, taskCmd:0x{3}, taskId:{4}", tasksetSize, taskLen, taskArray, taskCmd.ToString("x2"), taskId);
             if (!isDecoding) { Console.WriteLine("is NOT decoding"); return false; }
             // The running byte total is compared with tasksetSize below to find the last frame of
-            // the set. It is counted before the isDecoding check passes, so it covers every
+            // the set. It is counted after the isDecoding check passes, so it covers every
             // accepted frame.
             _taskBytesCnt += taskLen;
             Console.WriteLine("_taskNum: {0}", _taskNum);
@@ -418,7 +418,7 @@ namespace KMQuick
 
             _taskNum += 1;
             // The id is taken only while isInitial is true. EnableDecoding sets it, and nothing
-            // shown here clears it.
+            // clears it.
             if (isInitial) { 
                 Console.WriteLine("isInitial: true");
                 _taskId = taskId;
