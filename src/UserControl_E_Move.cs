@@ -122,9 +122,9 @@ namespace KMQuick
 
             // With no mode selected, switchType stays 0, so the line reloads as absolute without
             // waiting.
-            int switchCalc = MoveModeComboBox.SelectedIndex;
+            int modeIndex = MoveModeComboBox.SelectedIndex;
             int switchType = 0;
-            if (switchCalc == 0)
+            if (modeIndex == 0)
             {
                 if (MoveWaitCheckBox.Checked)
                 {
@@ -135,7 +135,7 @@ namespace KMQuick
                     switchType = 0;
                 }
             }
-            else if (switchCalc == 1)
+            else if (modeIndex == 1)
             {
                 if (MoveWaitCheckBox.Checked)
                 {
@@ -148,11 +148,11 @@ namespace KMQuick
             }
 
             // LED データ
-            bool led    = (bool)LED.led.isEnabled;
-            byte state = (byte)LED.led.state;
-            byte red    = (byte)LED.led.red;
-            byte green  = (byte)LED.led.green;
-            byte blue   = (byte)LED.led.blue;
+            bool led    = LED.led.isEnabled;
+            byte state = LED.led.state;
+            byte red    = LED.led.red;
+            byte green  = LED.led.green;
+            byte blue   = LED.led.blue;
 
             // Field order must match the indexes SetLineData reads. For example,
             // "3,0,Move,2,90.000,True,1,255,0,0" saves an absolute move to 90° with waiting.
@@ -175,7 +175,7 @@ namespace KMQuick
         public override bool SendBuffer()
         {
             // 位置決めのターゲットセット [deg]
-            float tagetDegree = (float)PositionUpDown.Value;
+            float targetDegree = (float)PositionUpDown.Value;
 
             // With no motor assigned, nothing is sent and false is returned.
             if (Motor != null)
@@ -191,12 +191,12 @@ namespace KMQuick
                     if (MoveWaitCheckBox.Checked)
                     {
                         Console.WriteLine("絶対 完了待ち");
-                        Motor.MoveToPositionDegreeWait(tagetDegree, CommandID);
+                        Motor.MoveToPositionDegreeWait(targetDegree, CommandID);
                     }
                     else
                     {
                         Console.WriteLine("絶対 完了待ちしない");
-                        Motor.MoveToPositionDegree(tagetDegree, CommandID);
+                        Motor.MoveToPositionDegree(targetDegree, CommandID);
                     }
                 }
                 else if (MoveModeComboBox.Text == "相対")
@@ -204,12 +204,12 @@ namespace KMQuick
                     if (MoveWaitCheckBox.Checked)
                     {
                         Console.WriteLine("相対 完了待ち");
-                        Motor.MoveByDistanceDegreeWait(tagetDegree, CommandID);
+                        Motor.MoveByDistanceDegreeWait(targetDegree, CommandID);
                     }
                     else
                     {
                         Console.WriteLine("相対 完了待ちしない");
-                        Motor.MoveByDistanceDegree(tagetDegree, CommandID);
+                        Motor.MoveByDistanceDegree(targetDegree, CommandID);
                     }
                 }
 
