@@ -50,7 +50,7 @@ namespace KMQuick
                 UpdateIndexLabel(data[0]);
                 // The time field must parse as an int or this throws, though the value is never
                 // used.
-                int time       = int.Parse(data[1]);
+                int.Parse(data[1]);
                 // Out-of-range values make NumericUpDown throw, so a line that passes the length
                 // check can still fail here.
                 DecUpDown.Value = decimal.Parse(data[3], CultureInfo.InvariantCulture);
@@ -71,13 +71,13 @@ namespace KMQuick
         public override bool SendBuffer()
         {
             // Decimal to float may lose precision for values with many digits.
-            float position = (float)DecUpDown.Value;
+            float dec = (float)DecUpDown.Value;
 
             if (motor != null)
             {
                 // Returns true once the command is issued; it does not wait for the motor to
                 // confirm.
-                motor.Dec(position, commandID);
+                motor.Dec(dec, commandID);
                 return true;
             }
 
