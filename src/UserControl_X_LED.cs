@@ -118,11 +118,11 @@ namespace KMQuick
                 // The parsed value is discarded; the call only makes a non-integer in field 1
                 // throw FormatException before any state changes.
                 int.Parse(dataline[1]);
-                int t = int.Parse(dataline[3]);
+                int state = int.Parse(dataline[3]);
                 // State 0, 1, 2 select off, on, blinking; a value outside the combo box items
                 // throws before the lamp fields are touched.
-                LedStateComboBox.SelectedIndex = t;
-                led.state = (byte)t;
+                LedStateComboBox.SelectedIndex = state;
+                led.state = (byte)state;
                 // Each colour field must be 0 to 255; byte.Parse throws on anything outside,
                 // leaving state already updated.
                 led.red = byte.Parse(dataline[4]);
@@ -137,9 +137,9 @@ namespace KMQuick
                 Console.WriteLine("Old");
                 UpdateIndexLabel(dataline[0]);
                 int.Parse(dataline[1]);
-                int t = int.Parse(dataline[3]);
-                LedStateComboBox.SelectedIndex = t;
-                led.state = (byte)t;
+                int state = int.Parse(dataline[3]);
+                LedStateComboBox.SelectedIndex = state;
+                led.state = (byte)state;
                 string colorName = dataline[4];
                 // An unrecognised colour name leaves the previous red, green and blue unchanged,
                 // and the panel is still repainted from them.
