@@ -176,12 +176,6 @@ namespace KMQuick
         {
             int lineNum = 0;
             
-            string pinText = PinComboBox.Text;
-            string edgeText = EdgeComboBox.Text;
-
-            string pinText2 = PinComboBox2.Text;
-            string edgeText2 = EdgeComboBox2.Text;
-
             byte pinNum = GetPinNum(PinComboBox.Text);
             byte edge = GetEdge(EdgeComboBox.Text);
 
