@@ -143,13 +143,13 @@ namespace KMQuick
                 {
                     Console.WriteLine("0x96: デジタル入力検知まで待機");
                     taskName = "デジタル入力検知まで待機";
-                    byte channel = _taskArray[0][3];
-                    byte way = _taskArray[0][4];
+                    byte pin = _taskArray[0][3];
+                    byte edge = _taskArray[0][4];
                     // Reads bytes 5 to 8 big-endian. Byte 9 and byte 10 follow as single bytes.
                     UInt32 timeout = BytesToUInt32(_taskArray[0].Skip(5).Take(4).ToArray());
-                    byte setDoout = _taskArray[0][9];
-                    byte bitpattern = _taskArray[0][10];
-                    s = $"{_taskId},0,{taskName},{channel},{way},{timeout},{setDoout},{bitpattern}";
+                    byte pin2 = _taskArray[0][9];
+                    byte edge2 = _taskArray[0][10];
+                    s = $"{_taskId},0,{taskName},{pin},{edge},{timeout},{pin2},{edge2}";
                 }
                 else if (cmd == 0x0E)
                 {
@@ -176,11 +176,11 @@ namespace KMQuick
                 else if (cmd == 0xE0)
                 {
                     taskName = "LEDランプ";
-                    byte red = _taskArray[0][3];
-                    byte green = _taskArray[0][4];
-                    byte blue = _taskArray[0][5];
-                    byte blink = _taskArray[0][6];
-                    s = $"{_taskId},0,{taskName},{red},{green},{blue},{blink}";
+                    byte state = _taskArray[0][3];
+                    byte red = _taskArray[0][4];
+                    byte green = _taskArray[0][5];
+                    byte blue = _taskArray[0][6];
+                    s = $"{_taskId},0,{taskName},{state},{red},{green},{blue}";
                 }
                 else if (cmd == 0x5A)
                 {
@@ -274,15 +274,15 @@ namespace KMQuick
                 byte cmd1 = (_taskCmdArray[0]);
                 byte cmd2 = (_taskCmdArray[1]);
                 string ss;
-                // The third frame must be an LED command. Its colour and blink bytes replace the
+                // The third frame must be an LED command. Its state and colour bytes replace the
                 // fixed LED columns used in the two-frame lines.
                 if (_taskCmdArray[2] == 0xE0)
                 {
-                    var red = _taskArray[2][3];
-                    var green = _taskArray[2][4];
-                    var blue = _taskArray[2][5];
-                    var blink = _taskArray[2][6];
-                    ss = $"TRUE,{red},{green},{blue},{blink}";
+                    var state = _taskArray[2][3];
+                    var red = _taskArray[2][4];
+                    var green = _taskArray[2][5];
+                    var blue = _taskArray[2][6];
+                    ss = $"TRUE,{state},{red},{green},{blue}";
                 }
                 else { ResetDecoder(); return false; }
                 if (cmd1 == 0x6B)
